@@ -25,9 +25,9 @@ namespace EvroNor {
     public FrmMain() {
       InitializeComponent();
       dataPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
-      // Keeps the trailing backslash so file names can be appended directly. Without a backslash
+      // Keeps the trailing separator so file names can be appended directly. Without a separator
       // the full path is kept.
-      int endpos = dataPath.LastIndexOf('\\');
+      int endpos = dataPath.LastIndexOf(Path.DirectorySeparatorChar);
       if( endpos != -1) {
         dataPath = dataPath.Substring( 0, endpos+1);
       }
@@ -97,7 +97,7 @@ namespace EvroNor {
       pictureBoxCorrect.Hide();
       // Walks forward from curWordIndex, skipping words with no sentence or with a sentence
       // already shown. SwitchMode(1) sets the index to -1, so the first step lands on 0.
-      while( curWordIndex <= wordList.GetLessonEnd()) {
+      while( curWordIndex < wordList.GetLessonEnd()) {
         curWordIndex++;
 	      curWord = wordList.GetWord( curWordIndex);
         if (curWord == null) {
@@ -131,6 +131,7 @@ namespace EvroNor {
       frmCongrat.ShowDialog(this);
       switch( frmCongrat.endCode) {
         case 1:
+          SwitchMode(0);		// switch to word mode.
           wordList.ReverseLanguages();
           wordList.Start();
           ShowRandomWord();

@@ -21,7 +21,7 @@ namespace EvroNor
 		
 		public bool IsLevelComplete()
 		{			
-			for( int i = start; i < end; i++)
+			for( int i = start; i <= end; i++)
 			{
 				Word word = (Word) wordList[ i];
 				if( word.IsUnknown || word.IsHalfknown)
