@@ -108,6 +108,7 @@ namespace EvroNor.Tests {
       Assert.Equal("Ann", loaded.GetName());
       Assert.Equal("ABCD-EFGH-IJKL-MNOP", loaded.GetLicense());
       Assert.False(loaded.IsLicenseKeyValid());
+      Ui.ClearRegistry();
     }
   }
 }

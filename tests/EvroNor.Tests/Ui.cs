@@ -20,8 +20,11 @@ namespace EvroNor.Tests {
     static int pending;
 
     // Writes where FrmMain reads it a list of n words, English "word1".., French "mot1".., each with the
-    // picture pic.bmp, followed by the given elements; and clears what earlier runs left in the registry.
+    // picture pic.bmp, followed by the given elements; and clears what earlier tests and runs left open
+    // or in the registry.
     public static void WriteList(int n, string more = "") {
+      foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray())
+        f.Close();
       ClearRegistry();
       Directory.CreateDirectory(Folder);
       StringBuilder xml = new StringBuilder("<WordList>");

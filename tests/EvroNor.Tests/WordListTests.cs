@@ -55,14 +55,20 @@ namespace EvroNor.Tests {
     }
 
     [Fact]
-    public void RandomWordGivesNoKnownWordAndNullWhenAllAreKnown() {
+    public void RandomWordGivesNeitherAKnownWordNorTheOneOnScreenWhileAnotherIsLeft() {
       WordList wordList = Load(10);
-      for (int i = 1; i < 10; i++)
+      for (int i = 2; i < 10; i++)
         wordList.GetWord(i).MarkAsKnown();
       int index = 0;
-      for (int i = 0; i < 20; i++)
-        Assert.Same(wordList.GetWord(0), wordList.RandomWord(ref index, true));
+      for (int i = 0; i < 20; i++) {
+        int shown = index;
+        Assert.Same(wordList.GetWord(1 - shown), wordList.RandomWord(ref index, true));
+        Assert.Equal(1 - shown, index);
+      }
       wordList.GetWord(0).MarkAsKnown();
+      index = 1;
+      Assert.Same(wordList.GetWord(1), wordList.RandomWord(ref index, true));
+      wordList.GetWord(1).MarkAsKnown();
       Assert.Null(wordList.RandomWord(ref index, true));
     }
 

@@ -64,12 +64,15 @@ namespace EvroNor.Tests {
 
     [Fact]
     public void TheOptionsHoldTheRightMeaningAndPickingItIsJudgedRight() {
-      Ui.WriteList(10);
+      Ui.WriteList(30);
       FrmMain main = Ui.Open();
       string meaning = Current(main).GetTranslation("English");
-      Ui.Call(main, "btnOptions_Click", null, null);
-      RadioButton[] options = "ABCDE".Select(c => Ui.Get<RadioButton>(main, "radioOption" + c)).Where(o => o.Visible).ToArray();
-      Assert.Equal(5, options.Select(o => o.Text).Distinct().Count());
+      RadioButton[] options = "ABCDE".Select(c => Ui.Get<RadioButton>(main, "radioOption" + c)).ToArray();
+      for (int i = 0; i < 5; i++) {
+        Ui.Call(main, "btnOptions_Click", null, null);
+        Assert.Equal(5, options.Select(o => o.Text).Distinct().Count());
+        Assert.Contains(meaning, options.Select(o => o.Text));
+      }
       options.Single(o => o.Text == meaning).Checked = true;
       Assert.True(Ui.Get<PictureBox>(main, "pictureBoxCorrect").Visible);
       Assert.True(Current(main).IsHalfknown);
