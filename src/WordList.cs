@@ -50,18 +50,16 @@ namespace EvroNor
 			{
 				XmlDocument doc = new XmlDocument();
 				doc.Load( path );
-				foreach( XmlNode node in doc.DocumentElement.ChildNodes )
+				foreach( XmlElement element in doc.DocumentElement.SelectNodes( "*" ) )
 				{
-					if( node.Attributes == null )
-						continue;
 					Hashtable h = new Hashtable();
-					foreach( XmlAttribute attribute in node.Attributes )
+					foreach( XmlAttribute attribute in element.Attributes )
 						h[ attribute.Name ] = attribute.Value;
-					if( node.Name == "Sentence" )
+					if( element.Name == "Sentence" )
 						sentences.Add( new Sentence( h ) );
-					else if( node.Name == "Word" && ( Registered || words.Count < MaxWords ) )
+					else if( element.Name == "Word" && ( Registered || words.Count < MaxWords ) )
 						words.Add( new Word( h ) );
-					else if( node.Name == "Word" )
+					else if( element.Name == "Word" )
 						heldBack.Add( h );
 				}
 			}
