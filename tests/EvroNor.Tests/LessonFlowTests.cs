@@ -11,7 +11,7 @@ namespace EvroNor.Tests {
 
     static void Pick(FrmMain main, bool right) {
       Sentence sentence = Ui.Get<Sentence>(main, "curSentence");
-      RadioButton[] options = "ABCDE".Select(c => Ui.Get<RadioButton>(main, "radioOption" + c)).Where(o => o.Visible).ToArray();
+      RadioButton[] options = Ui.Options(main).Where(o => o.Visible).ToArray();
       options.First(o => (o.Text == sentence.GetSentence("French")) == right).Checked = true;
     }
 

@@ -95,6 +95,11 @@ namespace EvroNor.Tests {
       return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
     }
 
+    // The five choice buttons of the options panel, radioOptionA to radioOptionE.
+    public static RadioButton[] Options(FrmMain main) {
+      return "ABCDE".Select(c => Get<RadioButton>(main, "radioOption" + c)).ToArray();
+    }
+
     // Types an answer into the meaning box and presses Enter.
     public static void Answer(FrmMain main, string text) {
       Get<TextBox>(main, "textBoxMeaning").Text = text;

@@ -67,7 +67,7 @@ namespace EvroNor.Tests {
       Ui.WriteList(30);
       FrmMain main = Ui.Open();
       string meaning = Current(main).GetTranslation("English");
-      RadioButton[] options = "ABCDE".Select(c => Ui.Get<RadioButton>(main, "radioOption" + c)).ToArray();
+      RadioButton[] options = Ui.Options(main);
       for (int i = 0; i < 5; i++) {
         Ui.Call(main, "btnOptions_Click", null, null);
         Assert.Equal(5, options.Select(o => o.Text).Distinct().Count());
