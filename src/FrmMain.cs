@@ -479,6 +479,8 @@ namespace EvroNor {
         labelViewMore.Visible = false;
       // Once three or more pictures are involved, earlier images shift one slot to the left so the
       // newest one lands in pictureBoxHint3.
+      // The images that no hint box shows any more after this step are disposed below.
+      Image[] oldImages = { pictureBoxHint1.Image, pictureBoxHint2.Image, pictureBoxHint3.Image };
       if (nHintsShown + nExtraHint > 2) {
         pictureBoxHint1.Image = pictureBoxHint2.Image;
         if( nExtraHint ==0 || nHintsShown != 2)
@@ -494,6 +496,10 @@ namespace EvroNor {
         // nHintsShown is not advanced when loading fails, so the next click tries the same picture
         // index again. The word stays marked half-known.
         return;
+      } finally {
+        foreach (Image oldImage in oldImages)
+          if (oldImage != null && oldImage != pictureBoxHint1.Image && oldImage != pictureBoxHint2.Image && oldImage != pictureBoxHint3.Image)
+            oldImage.Dispose();
       }
 
       ptBox.Show();

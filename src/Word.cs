@@ -18,7 +18,10 @@ namespace EvroNor
 
 		public override string ToString()
 		{
-			return translations.ToString();
+			ArrayList texts = new ArrayList();
+			foreach( object language in languages )
+				texts.Add( translations[ language ] );
+			return string.Join( " / ", texts.ToArray() );
 		}
 
 		private ArrayList pictures = new ArrayList(); // Picture of the word file
