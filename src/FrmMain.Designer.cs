@@ -21,7 +21,7 @@ namespace EvroNor {
       this.pictureBoxCorrect = new System.Windows.Forms.PictureBox();
       this.picBoxSentence = new System.Windows.Forms.PictureBox();
       this.panelWordMode = new System.Windows.Forms.Panel();
-      this.radioButton1 = new System.Windows.Forms.RadioButton();
+      this.radioTypedAnswer = new System.Windows.Forms.RadioButton();
       this.btnOK = new System.Windows.Forms.PictureBox();
       this.btnOptions = new System.Windows.Forms.PictureBox();
       this.btnShowPictures = new System.Windows.Forms.PictureBox();
@@ -37,7 +37,7 @@ namespace EvroNor {
       this.panel3 = new System.Windows.Forms.Panel();
       this.label1 = new System.Windows.Forms.Label();
       this.label5 = new System.Windows.Forms.Label();
-      this.labelHalfknownWordsddd = new System.Windows.Forms.Label();
+      this.labelHalfknownCaption = new System.Windows.Forms.Label();
       this.labelUnknownWords = new System.Windows.Forms.Label();
       this.labelHalfknownWords = new System.Windows.Forms.Label();
       this.labelKnownWords = new System.Windows.Forms.Label();
@@ -165,7 +165,7 @@ namespace EvroNor {
       // panelWordMode
       // 
       this.panelWordMode.BackColor = System.Drawing.Color.Transparent;
-      this.panelWordMode.Controls.Add(this.radioButton1);
+      this.panelWordMode.Controls.Add(this.radioTypedAnswer);
       this.panelWordMode.Controls.Add(this.btnOK);
       this.panelWordMode.Controls.Add(this.btnOptions);
       this.panelWordMode.Controls.Add(this.btnShowPictures);
@@ -176,19 +176,19 @@ namespace EvroNor {
       this.panelWordMode.Size = new System.Drawing.Size(445, 179);
       this.panelWordMode.TabIndex = 70;
       // 
-      // radioButton1
+      // radioTypedAnswer
       // 
-      this.radioButton1.AutoSize = true;
-      this.radioButton1.Checked = true;
-      this.radioButton1.Location = new System.Drawing.Point(263, 62);
-      this.radioButton1.Name = "radioButton1";
-      this.radioButton1.Size = new System.Drawing.Size(85, 17);
-      this.radioButton1.TabIndex = 51;
-      this.radioButton1.TabStop = true;
-      this.radioButton1.Text = "radioButton1";
-      this.radioButton1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.radioButton1.UseVisualStyleBackColor = true;
-      this.radioButton1.Visible = false;
+      this.radioTypedAnswer.AutoSize = true;
+      this.radioTypedAnswer.Checked = true;
+      this.radioTypedAnswer.Location = new System.Drawing.Point(263, 62);
+      this.radioTypedAnswer.Name = "radioTypedAnswer";
+      this.radioTypedAnswer.Size = new System.Drawing.Size(85, 17);
+      this.radioTypedAnswer.TabIndex = 51;
+      this.radioTypedAnswer.TabStop = true;
+      this.radioTypedAnswer.Text = "radioButton1";
+      this.radioTypedAnswer.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.radioTypedAnswer.UseVisualStyleBackColor = true;
+      this.radioTypedAnswer.Visible = false;
       // 
       // btnOK
       // 
@@ -312,7 +312,7 @@ namespace EvroNor {
       this.labelTotalScore.TabIndex = 58;
       this.labelTotalScore.Text = "10 of 1000 words";
       this.labelTotalScore.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.labelTotalScore.Click += new System.EventHandler(this.label8_Click);
+      this.labelTotalScore.Click += new System.EventHandler(this.labelTotalScore_Click);
       // 
       // linkCreateWordlist
       // 
@@ -334,7 +334,7 @@ namespace EvroNor {
       this.panel3.BackColor = System.Drawing.Color.FromArgb(238, 230, 207);
       this.panel3.Controls.Add(this.label1);
       this.panel3.Controls.Add(this.label5);
-      this.panel3.Controls.Add(this.labelHalfknownWordsddd);
+      this.panel3.Controls.Add(this.labelHalfknownCaption);
       this.panel3.Controls.Add(this.labelUnknownWords);
       this.panel3.Controls.Add(this.labelHalfknownWords);
       this.panel3.Controls.Add(this.labelKnownWords);
@@ -367,17 +367,17 @@ namespace EvroNor {
       this.label5.Text = "You don't know:";
       this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       // 
-      // labelHalfknownWordsddd
+      // labelHalfknownCaption
       // 
-      this.labelHalfknownWordsddd.AutoSize = true;
-      this.labelHalfknownWordsddd.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.labelHalfknownWordsddd.ForeColor = System.Drawing.Color.Olive;
-      this.labelHalfknownWordsddd.Location = new System.Drawing.Point(199, 5);
-      this.labelHalfknownWordsddd.Name = "labelHalfknownWordsddd";
-      this.labelHalfknownWordsddd.Size = new System.Drawing.Size(102, 13);
-      this.labelHalfknownWordsddd.TabIndex = 64;
-      this.labelHalfknownWordsddd.Text = "You need help with:";
-      this.labelHalfknownWordsddd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.labelHalfknownCaption.AutoSize = true;
+      this.labelHalfknownCaption.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.labelHalfknownCaption.ForeColor = System.Drawing.Color.Olive;
+      this.labelHalfknownCaption.Location = new System.Drawing.Point(199, 5);
+      this.labelHalfknownCaption.Name = "labelHalfknownCaption";
+      this.labelHalfknownCaption.Size = new System.Drawing.Size(102, 13);
+      this.labelHalfknownCaption.TabIndex = 64;
+      this.labelHalfknownCaption.Text = "You need help with:";
+      this.labelHalfknownCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       // 
       // labelUnknownWords
       // 
@@ -671,7 +671,7 @@ namespace EvroNor {
     private System.Windows.Forms.PictureBox btnShowPictures;
     private System.Windows.Forms.PictureBox btnOK;
     private System.Windows.Forms.PictureBox btnOptions;
-    private System.Windows.Forms.RadioButton radioButton1;
+    private System.Windows.Forms.RadioButton radioTypedAnswer;
     private System.Windows.Forms.PictureBox pictureBoxHint3;
     private System.Windows.Forms.Panel panelOptions;
     private System.Windows.Forms.RadioButton radioOptionB;
@@ -685,7 +685,7 @@ namespace EvroNor {
     private System.Windows.Forms.Label labelHalfknownWords;
     private System.Windows.Forms.Label labelKnownWords;
     private System.Windows.Forms.Label label5;
-    private System.Windows.Forms.Label labelHalfknownWordsddd;
+    private System.Windows.Forms.Label labelHalfknownCaption;
     private System.Windows.Forms.Timer timerHideIcon;
     private System.Windows.Forms.Label labelViewMore;
     private System.Windows.Forms.LinkLabel linkCreateWordlist;

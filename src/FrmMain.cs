@@ -195,8 +195,8 @@ namespace EvroNor {
     }
 
     /// <summary>
-    /// radioButton1 is hidden and checked from the designer, so a typed answer takes the same path
-    /// as a picked choice. Unchecked buttons are ignored.
+    /// radioTypedAnswer is hidden and checked from the designer, so a typed answer takes the same
+    /// path as a picked choice. Unchecked buttons are ignored.
     /// </summary>
     private void ShowCorrectStatus( RadioButton btn, bool isCorrect) {
       if (this.Visible == false)
@@ -424,14 +424,14 @@ namespace EvroNor {
         textBoxMeaning.Text = curWord.GetTranslation(wordList.LanguageKnown);
         return;
       }
-      radioButton1.Text = textBoxMeaning.Text;
+      radioTypedAnswer.Text = textBoxMeaning.Text;
       string lcText = curWord.GetTranslationLCase( wordList.LanguageKnown);
       // Lower-cased input must equal the translation or its accent-folded form. For example "cafe"
       // matches "café".
       if(textBoxMeaning.Text.ToLower() == lcText || textBoxMeaning.Text.ToLower() == ConvToAscii(lcText))
-        ShowCorrectStatus(radioButton1, true);
+        ShowCorrectStatus(radioTypedAnswer, true);
       else
-        ShowCorrectStatus(radioButton1, false);
+        ShowCorrectStatus(radioTypedAnswer, false);
     }
 
     /// <summary>
@@ -582,7 +582,7 @@ namespace EvroNor {
       ShowRandomWord();
     }
 
-    private void label8_Click(object sender, EventArgs e) {
+    private void labelTotalScore_Click(object sender, EventArgs e) {
 
     }
 
