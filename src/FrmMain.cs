@@ -174,9 +174,7 @@ namespace EvroNor {
         ShowNextSentence();
         return;
       }
-      string strTop = string.Empty;
-      strTop = "What is the " + wordList.LanguageKnown + " meaning of the " + wordList.LanguageLearn + " word below?";
-      labelTop.Text = strTop;
+      labelTop.Text = "What is the " + wordList.LanguageKnown + " meaning of the " + wordList.LanguageLearn + " word below?";
       curWord = wordList.RandomWord(ref curWordIndex, true);
       if (curWord == null)
         return;
@@ -261,18 +259,18 @@ namespace EvroNor {
         // The comparison is exact and case-sensitive against the known-language translation. In
         // sentence mode it is made against the sentence in the learned language.
         if (rbChoice.Text == curWord.GetTranslation(wordList.LanguageKnown))
-          ShowCorrectStatus((RadioButton)sender, true);
+          ShowCorrectStatus(rbChoice, true);
         else 
-          ShowCorrectStatus((RadioButton)sender, false);
+          ShowCorrectStatus(rbChoice, false);
       } else {
         if( curSentence==null) {
           MessageBox.Show("You have done all the pictures.");
           return;
         }
         if( rbChoice.Text == curSentence.GetSentence(wordList.LanguageLearn))
-          ShowCorrectStatus( (RadioButton)sender, true);
+          ShowCorrectStatus( rbChoice, true);
         else
-          ShowCorrectStatus((RadioButton)sender, false);
+          ShowCorrectStatus(rbChoice, false);
       }
     }
 
@@ -448,7 +446,6 @@ namespace EvroNor {
       str = str.Replace( "é", "e");
       str = str.Replace( "ê", "e");
       str = str.Replace( "î", "i");
-      str = str.Replace( "ê", "e");
       str = str.Replace( "â", "a");
       str = str.Replace( "ñ", "n");
       return str;
@@ -487,7 +484,7 @@ namespace EvroNor {
           pictureBoxHint2.Image = pictureBoxHint3.Image;
       }
       try {
-        System.Drawing.Image image = System.Drawing.Image.FromFile( wordList.LanguageFolder + curWord.GetPicture( nHintsShown) );
+        Image image = Image.FromFile( wordList.LanguageFolder + curWord.GetPicture( nHintsShown) );
         if( image != null) {
           image = ScaleBitmap((Bitmap)image, ptBox.Width, ptBox.Height, true);
           ptBox.Image = image;
@@ -543,7 +540,7 @@ namespace EvroNor {
     }
 
     private void textBoxMeaning_KeyDown(object sender, KeyEventArgs e) {
-      if (e.KeyValue == 13) {
+      if (e.KeyCode == Keys.Enter) {
         // Stops the Enter key from being passed on to the text box.
         e.SuppressKeyPress = true;
         ValidateWord();
