@@ -20,8 +20,7 @@ namespace EvroNor
 
         public Sentence(Hashtable h)
         {
-            ICollection keys = h.Keys;
-            foreach (object o in keys)
+            foreach (object o in h.Keys)
             {
                 // Keys starting with "word" or "picture" in any letter case never count as
                 // sentence text.
@@ -32,16 +31,14 @@ namespace EvroNor
                 }
             }
 
-            int i; 
-            string key, val;
-            for (i = 1; i <= 10; i++)
+            for (int i = 1; i <= 10; i++)
             {
-                key = "word" + i;
+                string key = "word" + i;
                 // Only lowercase keys "word1" to "word10" are read, so an eleventh word is
                 // ignored.
                 if (h.ContainsKey(key))
                 {
-                    val = h[key].ToString();
+                    string val = h[key].ToString();
                     // Empty words are dropped and later ones move up, so word1="" and word2="cat"
                     // are written back by Hash as word1="cat".
                     if (val != String.Empty) words.Add(val);
@@ -87,8 +84,7 @@ namespace EvroNor
 
         public void CopyHashTable(Hashtable src, Hashtable dst)
         {
-            ICollection keys = src.Keys;
-            foreach (object o in keys) dst[o] = src[o];
+            foreach (object o in src.Keys) dst[o] = src[o];
         }
 
         public void ArrayToHash(ArrayList src, Hashtable dst, string prefix)

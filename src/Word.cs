@@ -38,8 +38,7 @@ namespace EvroNor
 
 		public Word( Hashtable h )
 		{
-			ICollection c = h.Keys;
-			foreach( object key in c )
+			foreach( object key in h.Keys )
 			{
 				if( key.ToString() != "IsKnown" && key.ToString() != "HalfKnown" && key.ToString() != "Known" && 
 					key.ToString() != "TotalHints" && key.ToString() != "TotalWrongs" )
@@ -69,17 +68,13 @@ namespace EvroNor
 				}
 			}
 
-			int index;
 			// Only Picture0 to Picture9 are read, in that order. Missing slots are skipped, so
 			// list positions close up.
-			for( index = 0; index < 10; index++ )
+			for( int index = 0; index < 10; index++ )
 			{
 				string str = "Picture" + index;
 				if( h.ContainsKey( str ) ) 
-				{
-					string picture = h[ str ].ToString();
-					pictures.Add( picture );
-				}
+					pictures.Add( h[ str ].ToString() );
 			}
 		}
 
@@ -91,8 +86,7 @@ namespace EvroNor
 
 		public void CopyHashTable( Hashtable src, Hashtable dst )
 		{
-			ICollection c = src.Keys;
-			foreach( object key in c )
+			foreach( object key in src.Keys )
 				dst[ key ] = src[ key ];
 		}
 
@@ -118,8 +112,7 @@ namespace EvroNor
 		public bool HasPicture( int index )
 		{
 			if( index >= pictures.Count || index < 0 ) return false;
-			string picture;
-			picture = pictures[ index ].ToString();
+			string picture = pictures[ index ].ToString();
 			// A path of two characters or fewer counts as no picture.
 			if( picture.Length > 2 ) return true;
 			return false;
@@ -133,9 +126,7 @@ namespace EvroNor
 		public string GetPicture( int index )
 		{
 			if( index >= pictures.Count || index < 0 ) return string.Empty;
-			string picture;
-			picture = pictures[ index ].ToString();
-			return picture;
+			return pictures[ index ].ToString();
 		}
 
 		public bool HasLanguage( string language )
@@ -146,10 +137,7 @@ namespace EvroNor
 		public string GetTranslationLCase( string language )
 		{
 			if( HasLanguage( language ) )
-			{
-				string str = translations[ language ].ToString();
-				return str.ToLower();
-			}
+				return translations[ language ].ToString().ToLower();
 
 			return string.Empty;
 		}
